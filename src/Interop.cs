@@ -19,7 +19,7 @@ namespace PCDLRN {
                     | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(5)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        MiniroutineInfo Item(int __MIDL__IMiniroutineInfoList0000);
+        MiniroutineInfo Item(int index);
     }
 
     /// <summary>
@@ -36,7 +36,7 @@ namespace PCDLRN {
                     | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(3)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-        MiniroutineTimeInfo Item(int __MIDL__IMiniroutineTimeInfoList0000);
+        MiniroutineTimeInfo Item(int index);
         
         /// <summary>
         /// Bounds for Item indexes; the index base is set by the server.
